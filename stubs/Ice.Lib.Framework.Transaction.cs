@@ -244,6 +244,7 @@ namespace Ice.Lib.Framework
                 EpiMessageBox.Show(ex.Message);
                 return false;
             }
+            foreach (EpiDataView view in Views.Values) view.Row = view.Row;
             Status(status);
             return true;
         }
@@ -274,12 +275,7 @@ namespace Ice.Lib.Framework
 
         public void OnUndo()
         {
-            foreach (EpiDataView view in Views.Values)
-            {
-                view.dataView.Table.RejectChanges();
-                view.Row = view.Row;
-            }
-            Status("Undone");
+            Run(() => { foreach (EpiDataView view in Views.Values) view.dataView.Table.RejectChanges(); }, "Undone");
         }
 
         public bool OnDelete()

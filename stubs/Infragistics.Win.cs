@@ -312,7 +312,7 @@ namespace Infragistics.Win.UltraWinDock
                     if (DefaultGroupSettings.TabLocation == Location.Bottom) tabs.Alignment = TabAlignment.Bottom;
                     foreach (DockableControlPane pane in panes)
                     {
-                        pane.Tab = new TabPage(pane.Text) { Name = pane.Key };
+                        pane.Tab = new TabPage(pane.Text);
                         Control window = pane.Control.Parent;
                         pane.Control.Dock = DockStyle.Fill;
                         pane.Tab.Controls.Add(pane.Control);
