@@ -430,7 +430,7 @@ namespace Ice.Lib.Framework
             DataMember = "";
             DataSource = view.dataView;
             CurrentCellChanged += (s, e) => { if (!showing && CurrentRow != null && CurrentRow.Index != view.Row) view.Row = CurrentRow.Index; };
-            CellBeginEdit += (s, e) => e.Cancel = view.IsReadOnly(Columns[e.ColumnIndex].DataPropertyName) || BandColumn(e.ColumnIndex)?.ValueList != null;
+            CellBeginEdit += (s, e) => e.Cancel = view.IsReadOnly(Columns[e.ColumnIndex].DataPropertyName) || BandColumn(Columns[e.ColumnIndex].DataPropertyName)?.ValueList != null;
             view.Changed += ShowRows;
             trans.EndEdits.Add(() => EndEdit());
         }

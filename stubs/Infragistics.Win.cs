@@ -125,7 +125,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
-            DataBindingComplete += (s, e) => ApplyLayout();
+            AutoGenerateColumns = false;
             CellFormatting += FormatValueListCell;
         }
 
@@ -134,26 +134,30 @@ namespace Infragistics.Win.UltraWinGrid
         public event BeforeRowInsertEventHandler BeforeRowInsert;
         public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
 
-        internal UltraGridColumn BandColumn(int columnIndex)
+        internal UltraGridColumn BandColumn(string key)
         {
-            string key = Columns[columnIndex].DataPropertyName;
             return DisplayLayout.Bands.Count > 0 && DisplayLayout.Bands[0].Columns.Contains(key) ? DisplayLayout.Bands[0].Columns[key] : null;
         }
 
-        private void ApplyLayout()
+        /// <summary>A column for each column of the data, in the band's order, hidden as the band says.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
         {
-            var ordered = Columns.Cast<DataGridViewColumn>()
-                .OrderBy(c => BandColumn(c.Index)?.Header.VisiblePosition ?? int.MaxValue).ToList();
-            for (int i = 0; i < ordered.Count; i++)
-            {
-                ordered[i].DisplayIndex = i;
-                ordered[i].Visible = !(BandColumn(ordered[i].Index)?.Hidden ?? false);
-            }
+            Columns.Clear();
+            DataTable table = (DataSource as DataView)?.Table;
+            if (table != null)
+                foreach (DataColumn data in table.Columns.Cast<DataColumn>().OrderBy(c => BandColumn(c.ColumnName)?.Header.VisiblePosition ?? int.MaxValue))
+                {
+                    DataGridViewColumn column = data.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    column.Name = column.DataPropertyName = column.HeaderText = data.ColumnName;
+                    column.Visible = !(BandColumn(data.ColumnName)?.Hidden ?? false);
+                    Columns.Add(column);
+                }
+            base.OnDataSourceChanged(e);
         }
 
         private void FormatValueListCell(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            IValueList list = BandColumn(e.ColumnIndex)?.ValueList;
+            IValueList list = BandColumn(Columns[e.ColumnIndex].DataPropertyName)?.ValueList;
             if (list != null)
             {
                 e.Value = list.GetText(e.Value);
@@ -500,7 +504,8 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 Control hosted = DockWithinContainer.Controls.Find(container.ControlName, true).First();
                 hosted.Visible = true;
-                item = new ToolStripControlHost(hosted) { AutoSize = false, Size = hosted.Size };
+                hosted.MinimumSize = hosted.Size;
+                item = new ToolStripControlHost(hosted);
             }
             else if (root is PopupMenuTool popup)
             {

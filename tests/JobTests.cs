@@ -55,6 +55,7 @@ public class JobTests
         using (var screen = new Screen())
         {
             screen.Search("1001", "1002", "1004");
+            Assert.Equal(new[] { "EmpID", "SocSecNum", "FirstName", "MiddleInitial" }, screen.Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Take(4).Select(c => c.Name));
             Assert.Equal(new[] { "Hourly staff", "Weekly", "Direct deposit", "Full time" },
                 new[] { "PayClassID", "Frequency", "PayMethod", "EmpClass" }.Select(c => screen.Grid.Rows[0].Cells[c].FormattedValue));
             screen.Grid.CurrentCell = screen.Grid.Rows[0].Cells["EmpID"];
