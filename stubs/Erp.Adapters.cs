@@ -190,6 +190,7 @@ namespace Erp.Adapters
         {
             DataRow row = ExtPREmpData.ExtPREmp.NewRow();
             row["Company"] = company;
+            row["EmpID"] = "";
             row["SysRowID"] = Guid.NewGuid();
             row["RowMod"] = "A";
             ExtPREmpData.ExtPREmp.Rows.Add(row);

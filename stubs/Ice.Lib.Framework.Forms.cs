@@ -172,6 +172,7 @@ namespace Ice.Lib.Framework
         private readonly Action<object> show;
         private readonly Action<bool> setReadOnly;
         private bool showing, required;
+        private Color normalBackColor;
 
         private ColumnBinding(EpiDataView view, string column, bool keyField, Control control, Func<object> read, Action<object> show, Action<bool> setReadOnly)
         {
@@ -209,12 +210,13 @@ namespace Ice.Lib.Framework
         private void ShowRows()
         {
             showing = true;
-            show(view.HasRow ? view.CurrentRow[column] : DBNull.Value);
+            if (view.HasRow || !keyField) show(view.HasRow ? view.CurrentRow[column] : DBNull.Value);
             setReadOnly(ReadOnly);
             if (required != view.IsRequired(column))
             {
                 required = !required;
-                if (required) control.BackColor = Color.LightGoldenrodYellow; else control.ResetBackColor();
+                if (required) normalBackColor = control.BackColor;
+                control.BackColor = required ? Color.LightGoldenrodYellow : normalBackColor;
             }
             showing = false;
         }

@@ -107,10 +107,14 @@ namespace Ice.Lib.Framework
                 Row = Math.Min(Math.Max(row, 0), view.Count - 1);
         }
 
+        /// <summary>While a verb loads data, rules and bound controls wait for it to end.</summary>
+        internal bool Suspended;
+
         /// <summary>Applies the rules on the current row (those on one column, or all), then tells
         /// the bound controls.</summary>
         internal void Evaluate(string column)
         {
+            if (Suspended) return;
             DataRow current = CurrentRow;
             foreach (RowRule rule in rules.Where(r => column == null || r.Column == column).ToList())
             {
@@ -233,18 +237,33 @@ namespace Ice.Lib.Framework
             if (disposing) EndEdits.Clear();
         }
 
+        /// <summary>Runs a verb with the rules held back while the data loads, then shows the
+        /// result; a server error becomes a message and false.</summary>
         private bool Run(Action verb, string status)
         {
+            BusinessObjectException error = null;
+            foreach (EpiDataView view in Views.Values) view.Suspended = true;
             try
             {
                 verb();
             }
             catch (BusinessObjectException ex)
             {
-                EpiMessageBox.Show(ex.Message);
+                error = ex;
+            }
+            finally
+            {
+                foreach (EpiDataView view in Views.Values)
+                {
+                    view.Suspended = false;
+                    view.Row = view.Row;
+                }
+            }
+            if (error != null)
+            {
+                EpiMessageBox.Show(error.Message);
                 return false;
             }
-            foreach (EpiDataView view in Views.Values) view.Row = view.Row;
             Status(status);
             return true;
         }
@@ -308,7 +327,9 @@ namespace Ice.Lib.Framework
 
         public bool OnInvokeSearch(SearchOptions options)
         {
-            return Run(() => InvokeSearch(options), null);
+            if (!Run(() => InvokeSearch(options), null)) return false;
+            if (SearchResult == DialogResult.OK) Status("Loaded");
+            return true;
         }
     }
 
