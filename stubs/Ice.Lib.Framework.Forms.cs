@@ -431,7 +431,7 @@ namespace Ice.Lib.Framework
             if (EpiBinding == null || !trans.Views.TryGetValue(EpiBinding, out view)) return;
             DataMember = "";
             DataSource = view.dataView;
-            CurrentCellChanged += (s, e) => { if (!showing && CurrentRow != null && CurrentRow.Index != view.Row) view.Row = CurrentRow.Index; };
+            CurrentCellChanged += (s, e) => { if (!showing && !view.Suspended && CurrentRow != null && CurrentRow.Index != view.Row) view.Row = CurrentRow.Index; };
             CellBeginEdit += (s, e) => e.Cancel = view.IsReadOnly(Columns[e.ColumnIndex].DataPropertyName) || BandColumn(Columns[e.ColumnIndex].DataPropertyName)?.ValueList != null;
             view.Changed += ShowRows;
             trans.EndEdits.Add(() => EndEdit());
@@ -480,12 +480,14 @@ namespace Ice.Lib.Framework
         private void ShowRows()
         {
             string[] texts = view.dataView.Cast<DataRowView>().Select(r => string.Join(" ", columns.Select(c => r[c]))).ToArray();
-            if (!texts.SequenceEqual(EpiCombo.Items.Cast<string>()))
+            bool changed = !texts.SequenceEqual(EpiCombo.Items.Cast<string>());
+            if (changed)
             {
                 EpiCombo.Items.Clear();
                 EpiCombo.Items.AddRange(texts);
             }
-            if (EpiCombo.SelectedIndex != (view.HasRow ? view.Row : -1)) EpiCombo.SelectedIndex = view.HasRow ? view.Row : -1;
+            int index = view.HasRow ? view.Row : -1;
+            if (changed || EpiCombo.SelectedIndex != index) EpiCombo.SelectedIndex = index;
         }
     }
 

@@ -169,6 +169,7 @@ public class JobTests
             Assert.Null(screen.Stored("1001"));
             Assert.NotNull(screen.Stored("1002"));
             Assert.Equal("1002", screen.Grid.Rows.Cast<DataGridViewRow>().Single().Cells["EmpID"].Value);
+            Assert.Equal("Carlos M Diaz", screen.Get<EpiUltraComboPlus>("navControl").EpiCombo.Text);
         }
     }
 
