@@ -359,21 +359,16 @@ namespace Ice.Lib.Framework
 
         public void SetColumnFilter(string[] columns) { ColumnFilter = columns; }
 
-        private DataTable List
+        private DataTable List { get { return associated != null ? associated.List : list ?? Load(); } }
+
+        private DataTable Load()
         {
-            get
-            {
-                if (associated != null) return associated.List;
-                if (list == null)
-                {
-                    list = EpiBOName != null ? Erp.BO.AppServer.GetRows(EpiBOName, EpiSort) : Erp.BO.AppServer.GetCodeList(EpiTableName, EpiFieldName);
-                    string valueColumn = ValueColumn, textColumn = TextColumn;
-                    DataSource = list;
-                    ValueMember = valueColumn;
-                    DisplayMember = textColumn;
-                }
-                return list;
-            }
+            string valueColumn = ValueColumn, textColumn = TextColumn;
+            list = EpiBOName != null ? Erp.BO.AppServer.GetRows(EpiBOName, EpiSort) : Erp.BO.AppServer.GetCodeList(EpiTableName, EpiFieldName);
+            DataSource = list;
+            ValueMember = valueColumn;
+            DisplayMember = textColumn;
+            return list;
         }
 
         public string GetText(object dataValue)
@@ -384,7 +379,7 @@ namespace Ice.Lib.Framework
 
         protected override void OnEnter(EventArgs e)
         {
-            if (RetrieveOnActivate) list = null;
+            if (RetrieveOnActivate && list == null) Load();
             base.OnEnter(e);
         }
 

@@ -55,7 +55,7 @@ public sealed class Screen : IDisposable
 
     public ToolStripItem Tool(string key)
     {
-        return Form.Controls.Find("_SonomaForm_Toolbars_Dock_Area_Top", true).Single().Controls.Cast<ToolStrip>()
+        return Form.Controls.OfType<Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea>().Single(a => a.Dock == DockStyle.Top).Controls.Cast<ToolStrip>()
             .SelectMany(s => Items(s.Items)).First(i => i.Name == key);
     }
 
