@@ -199,15 +199,15 @@ namespace Ice.Lib.Framework
             string column;
             if (!TryParse(trans, binding, out view, out column) || !view.dataView.Table.Columns.Contains(column)) return null;
             var result = new ColumnBinding(view, column, keyField, control, read, show, setReadOnly);
-            view.Changed += result.ShowRows;
+            view.Changed += result.Show;
             trans.EndEdits.Add(result.Commit);
-            result.ShowRows();
+            result.Show();
             return result;
         }
 
         private bool ReadOnly { get { return view.HasRow ? view.IsReadOnly(column) : !keyField; } }
 
-        private void ShowRows()
+        private void Show()
         {
             showing = true;
             if (view.HasRow || !keyField) show(view.HasRow ? view.CurrentRow[column] : DBNull.Value);

@@ -49,6 +49,10 @@ namespace Ice.Lib.Framework
         private readonly List<RowRule> rules = new List<RowRule>();
         private readonly Dictionary<RuleAction, string[]> disabled = new Dictionary<RuleAction, string[]>();
         private readonly Dictionary<RuleAction, string> required = new Dictionary<RuleAction, string>();
+        internal bool KeyFieldDisabled;
+
+        /// <summary>While a verb loads data, rules and bound controls wait for it to end.</summary>
+        internal bool Suspended;
 
         /// <summary>Raised when the current row, its values or its rules' effects change.</summary>
         internal event Action Changed;
@@ -77,8 +81,6 @@ namespace Ice.Lib.Framework
 
         public void AddRowRule(RowRule rule) { rules.Add(rule); }
 
-        internal bool KeyFieldDisabled;
-
         /// <summary>Read-only: a column marked so, one a rule disables, or the key of a row that
         /// exists on the server once the key field is disabled.</summary>
         internal bool IsReadOnly(string column)
@@ -106,9 +108,6 @@ namespace Ice.Lib.Framework
             else if (e.ListChangedType != System.ComponentModel.ListChangedType.ItemChanged || e.NewIndex == row)
                 Row = Math.Min(Math.Max(row, 0), view.Count - 1);
         }
-
-        /// <summary>While a verb loads data, rules and bound controls wait for it to end.</summary>
-        internal bool Suspended;
 
         /// <summary>Applies the rules on the current row (those on one column, or all), then tells
         /// the bound controls.</summary>
