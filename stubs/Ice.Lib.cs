@@ -36,7 +36,7 @@ namespace Ice.Lib
     /// <summary>The framework's image lists; here each image is a blank placeholder.</summary>
     public static class EpiUIImages
     {
-        private static readonly string[] names = { "New", "Open", "Save", "Delete", "Cut", "Copy", "Paste", "PrintPreview", "Print", "Search", "TreeViewNode" };
+        private static readonly string[] names = { "New", "Open", "Save", "Delete", "Cut", "Copy", "Paste", "PrintPreview", "Print", "TreeViewNode" };
         private static ImageList small;
 
         public static ImageList SmallEnabledImages

@@ -14,7 +14,7 @@ using System.Windows.Forms;
 namespace Infragistics.Win
 {
     public enum DefaultableBoolean { Default, True, False }
-    public enum AutoCompleteMode { None, Append }
+    public enum AutoCompleteMode { Append }
     public enum UIElementBorderStyle { None, Solid, SolidAutoErase, Rounded1 }
 
     public class Appearance
@@ -51,19 +51,19 @@ namespace Infragistics.Win.Misc
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
-    public enum AutoFillDate { None, Month }
+    public enum AutoFillDate { Month }
 }
 
 namespace Infragistics.Win.UltraWinTabs
 {
-    public enum TabStyle { Default, ExcelDocuments }
+    public enum TabStyle { ExcelDocuments }
 }
 
 namespace Infragistics.Win.UltraWinGrid
 {
     public enum ColumnStyle { Default, DropDownList }
-    public enum HeaderClickAction { Default, SortMulti }
-    public enum UpdateMode { OnRowChange, OnUpdate }
+    public enum HeaderClickAction { SortMulti }
+    public enum UpdateMode { OnUpdate }
     public enum UltraComboStyle { DropDown, DropDownList }
 
     public class BeforeRowInsertEventArgs : CancelEventArgs { }
@@ -242,9 +242,9 @@ namespace Infragistics.Win.UltraWinStatusBar
 
 namespace Infragistics.Win.UltraWinDock
 {
-    public enum DockedLocation { DockedLeft, DockedRight, DockedTop, DockedBottom }
+    public enum DockedLocation { DockedLeft, DockedTop, DockedBottom }
     public enum ChildPaneStyle { Default, TabGroup }
-    public enum DockAreaLayoutStyle { Default, FillContainer }
+    public enum DockAreaLayoutStyle { FillContainer }
     public enum Location { Top, Bottom }
 
     public abstract class DockablePaneBase

@@ -80,12 +80,13 @@ public class JobTests
         {
             screen.EnterKey("1001");
             Assert.All(new[] { "txtFirstName", "txtMiddleName", "txtLastName" }, n => Assert.True(screen.Get<TextBox>(n).ReadOnly));
-            screen.Type("txtSSN", "999-99-9999");
             screen.Type("dteHireDate", new DateTime(2020, 2, 3).ToShortDateString());
             var frequency = (ComboBox)screen.Detail("cmbFrequency");
             frequency.SelectedIndex = frequency.FindStringExact("Monthly");
             screen.Raise(frequency, "OnSelectionChangeCommitted", EventArgs.Empty);
+            screen.Get<TextBox>("txtSSN").Text = "999-99-9999";
             Assert.True(screen.Shortcut(Keys.Control | Keys.S));
+            Assert.Equal("Changes saved.", screen.Get<StatusStrip>("baseStatusBar").Items[0].Text);
             DataRow stored = screen.Stored("1001");
             Assert.Equal(new[] { "999-99-9999", "2020-02-03T00:00:00", "M" }, new[] { stored["SocSecNum"], stored["HireDate"], stored["Frequency"] });
         }
