@@ -392,7 +392,8 @@ namespace Ice.Lib.Framework
         private void ShowValue(object value)
         {
             if (List.Rows.Count == 0) return;
-            if (value == DBNull.Value) SelectedIndex = -1; else SelectedValue = value;
+            // Under Mono a bound combo's first -1 lands on its first entry; the second clears it.
+            if (value == DBNull.Value) SelectedIndex = SelectedIndex = -1; else SelectedValue = value;
         }
     }
 

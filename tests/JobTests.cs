@@ -85,7 +85,7 @@ public class JobTests
             frequency.SelectedIndex = frequency.FindStringExact("Monthly");
             screen.Raise(frequency, "OnSelectionChangeCommitted", EventArgs.Empty);
             screen.Get<TextBox>("txtSSN").Text = "999-99-9999";
-            Assert.True(screen.Shortcut(Keys.Control | Keys.S));
+            screen.Click("SaveTool");
             Assert.Equal("Changes saved.", screen.Get<StatusStrip>("baseStatusBar").Items[0].Text);
             DataRow stored = screen.Stored("1001");
             Assert.Equal(new[] { "999-99-9999", "2020-02-03T00:00:00", "M" }, new[] { stored["SocSecNum"], stored["HireDate"], stored["Frequency"] });
@@ -155,6 +155,7 @@ public class JobTests
             Assert.Equal("555-55-5555", screen.Stored("1001")["SocSecNum"]);
             Assert.Equal(0, screen.Grid.Rows.Count);
             Assert.Equal("", screen.Text("txtKeyField"));
+            Assert.All(new[] { "cmbClass", "cmbFrequency", "cmbPayMethod", "cmbClassification" }, n => Assert.Equal("", screen.Detail(n).Text));
             Assert.False(screen.Get<TextBox>("txtKeyField").ReadOnly);
         }
     }

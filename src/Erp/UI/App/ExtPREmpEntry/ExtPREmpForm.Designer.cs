@@ -296,7 +296,6 @@ namespace Erp.UI.App.ExtPREmpEntry
             appearance4.Image = 2;
             buttonTool23.SharedPropsInternal.AppearancesSmall.Appearance = appearance4;
             resources.ApplyResources(buttonTool23.SharedPropsInternal, "buttonTool23.SharedPropsInternal");
-            buttonTool23.SharedPropsInternal.Shortcut = System.Windows.Forms.Shortcut.CtrlS;
             buttonTool23.ForceApplyResources = "SharedPropsInternal";
             appearance5.Image = 3;
             buttonTool24.SharedPropsInternal.AppearancesLarge.Appearance = appearance5;
