@@ -263,8 +263,10 @@ namespace Erp.Adapters
         {
             Results.Items.Clear();
             foreach (DataRow row in employees)
-                if (new[] { (string)row["EmpID"], row["EmpName"] as string ?? "" }.Any(t => t.StartsWith(filter.Text, StringComparison.OrdinalIgnoreCase)))
-                    Results.Items.Add(new ListViewItem(new[] { (string)row["EmpID"], row["EmpName"] as string ?? "" }));
+            {
+                string[] texts = { (string)row["EmpID"], row["EmpName"] as string ?? "" };
+                if (texts.Any(t => t.StartsWith(filter.Text, StringComparison.OrdinalIgnoreCase))) Results.Items.Add(new ListViewItem(texts));
+            }
         }
     }
 }

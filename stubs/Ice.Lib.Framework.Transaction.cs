@@ -12,7 +12,7 @@ using Infragistics.Win.UltraWinStatusBar;
 
 namespace Ice.Lib.Framework
 {
-    public enum TransactionEvent { None, Insert, Close }
+    public enum TransactionEvent { Insert, Close }
     public enum RuleCondition { Equals }
     public enum SettingStyle { Required }
 
@@ -189,7 +189,6 @@ namespace Ice.Lib.Framework
     {
         internal readonly Dictionary<string, EpiDataView> Views = new Dictionary<string, EpiDataView>();
         internal readonly List<Action> EndEdits = new List<Action>();
-        private TransactionEvent currentEvent;
 
         protected EpiTransaction(object sender)
         {
@@ -216,7 +215,7 @@ namespace Ice.Lib.Framework
             foreach (EpiDataView view in Views.Values) view.KeyFieldDisabled = true;
         }
 
-        public void SetCurrentEvent(TransactionEvent transactionEvent) { currentEvent = transactionEvent; }
+        public void SetCurrentEvent(TransactionEvent transactionEvent) { }
 
         protected internal virtual void OnButtonClick(string EpiBinding) { }
 
