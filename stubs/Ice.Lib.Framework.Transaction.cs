@@ -323,9 +323,10 @@ namespace Ice.Lib.Framework
             return Run(() => GetByID(key), "Loaded");
         }
 
+        /// <summary>Saves pending changes, since the search replaces what is loaded, then searches.</summary>
         public bool OnInvokeSearch(SearchOptions options)
         {
-            if (!Run(() => InvokeSearch(options), null)) return false;
+            if (!OnUpdate() || !Run(() => InvokeSearch(options), null)) return false;
             if (SearchResult == DialogResult.OK) Status("Loaded");
             return true;
         }

@@ -44,8 +44,11 @@ public class JobTests
     {
         using (var screen = new Screen())
         {
+            screen.EnterKey("1002");
+            screen.Get<TextBox>("txtSSN").Text = "888-88-8888";
             screen.Search("1001", "1003");
             Assert.Equal(new[] { "1001", "1003" }, screen.Grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["EmpID"].Value));
+            Assert.Equal("888-88-8888", screen.Stored("1002")["SocSecNum"]);
         }
     }
 
