@@ -293,7 +293,8 @@ namespace Ice.Lib.Framework
         }
     }
 
-    /// <summary>A date editor: empty for no date, a typed date is parsed when it is left.</summary>
+    /// <summary>A date editor: empty for no date, a typed date is parsed when it is left; text that
+    /// is no date gives way to the date it held.</summary>
     public class EpiDateTimeEditor : TextBox, ISupportInitialize, IEpiBindable
     {
         private object value;
@@ -328,7 +329,7 @@ namespace Ice.Lib.Framework
         void IEpiBindable.Bind(EpiTransaction trans)
         {
             ColumnBinding binding = ColumnBinding.Create(trans, EpiBinding, false, this, () => Value, v => Value = v is DateTime ? v : null, ro => ReadOnly = ro);
-            if (binding != null) Validated += (s, e) => binding.Commit();
+            if (binding != null) Validated += (s, e) => { binding.Commit(); Value = Value; };
         }
     }
 

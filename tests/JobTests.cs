@@ -83,6 +83,8 @@ public class JobTests
         {
             screen.EnterKey("1001");
             Assert.All(new[] { "txtFirstName", "txtMiddleName", "txtLastName" }, n => Assert.True(screen.Get<TextBox>(n).ReadOnly));
+            screen.Type("dteHireDate", "no date");
+            Assert.Equal(new DateTime(2019, 3, 4).ToShortDateString(), screen.Text("dteHireDate"));
             screen.Type("dteHireDate", new DateTime(2020, 2, 3).ToShortDateString());
             var frequency = (ComboBox)screen.Detail("cmbFrequency");
             frequency.SelectedIndex = frequency.FindStringExact("Monthly");
