@@ -224,19 +224,42 @@ namespace Infragistics.Win.UltraWinStatusBar
             {
                 Add(p);
                 p.Label.Spring = p.SizingMode == PanelSizingMode.Spring;
+                StripItems.Add(p.Label);
+            }
+            ShowClock();
+        }
+
+        /// <summary>The date and time panels show the clock's date and time.</summary>
+        internal void ShowClock()
+        {
+            foreach (UltraStatusPanel p in this)
+            {
                 if (p.Style == PanelStyle.Date) p.Text = DateTime.Now.ToShortDateString();
                 if (p.Style == PanelStyle.Time) p.Text = DateTime.Now.ToShortTimeString();
-                StripItems.Add(p.Label);
             }
         }
     }
 
     public class UltraStatusBar : StatusStrip, ISupportInitialize
     {
-        public UltraStatusBar() { Panels = new PanelsCollection { StripItems = Items }; }
+        private readonly Timer clock = new Timer { Interval = 1000 };
+
+        public UltraStatusBar()
+        {
+            Panels = new PanelsCollection { StripItems = Items };
+            clock.Tick += (s, e) => Panels.ShowClock();
+            clock.Start();
+        }
+
         public PanelsCollection Panels { get; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) clock.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }
 
