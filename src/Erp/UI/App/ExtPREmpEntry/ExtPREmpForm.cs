@@ -53,7 +53,7 @@ namespace Erp.UI.App.ExtPREmpEntry
                 this.mainPanel1.detailPanel1.txtKeyField.Validating +=new System.ComponentModel.CancelEventHandler(this.keyFieldValidating);
 
             //Code for setting up Sequencer to determine what module retrieve methods are run in.
-            this.retrieverSet = new Ice.Lib.Framework.EpiRetrievalSequencer((Ice.Lib.Framework.EpiTransaction)this.trans);
+            this.retrieverSet = new Ice.Lib.Framework.EpiRetrievalSequencer(this.trans);
 
             }
 
