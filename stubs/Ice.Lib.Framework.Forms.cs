@@ -312,7 +312,7 @@ namespace Ice.Lib.Framework
             {
                 DateTime date;
                 if (Text == Format(value)) return value;
-                return DateTime.TryParse(Text, out date) ? (object)date : Text.Trim().Length == 0 ? null : value;
+                return DateTime.TryParse(Text, out date) ? date : Text.Trim().Length == 0 ? null : value;
             }
             set
             {

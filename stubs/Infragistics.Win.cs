@@ -147,7 +147,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (table != null)
                 foreach (DataColumn data in table.Columns.Cast<DataColumn>().OrderBy(c => BandColumn(c.ColumnName)?.Header.VisiblePosition ?? int.MaxValue))
                 {
-                    DataGridViewColumn column = data.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    DataGridViewColumn column = data.DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                     column.Name = column.DataPropertyName = column.HeaderText = data.ColumnName;
                     column.Visible = !(BandColumn(data.ColumnName)?.Hidden ?? false);
                     Columns.Add(column);
@@ -532,13 +532,13 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             else if (root is PopupMenuTool popup)
             {
-                ToolStripDropDownItem dropDown = onToolbar ? (ToolStripDropDownItem)new ToolStripDropDownButton() : new ToolStripMenuItem();
+                ToolStripDropDownItem dropDown = onToolbar ? new ToolStripDropDownButton() : new ToolStripMenuItem();
                 foreach (ToolBase child in popup.Tools) AddItem(dropDown.DropDownItems, child, false);
                 item = dropDown;
             }
             else
             {
-                item = onToolbar ? (ToolStripItem)new ToolStripButton() : new ToolStripMenuItem();
+                item = onToolbar ? new ToolStripButton() : new ToolStripMenuItem();
                 if (item is ToolStripMenuItem menuItem && props.Shortcut != Shortcut.None)
                     menuItem.ShortcutKeyDisplayString = TypeDescriptor.GetConverter(typeof(Keys)).ConvertToString((Keys)props.Shortcut);
                 item.Click += (s, e) => ToolClick?.Invoke(this, new ToolClickEventArgs(root));
