@@ -84,11 +84,11 @@ public class RowRuleTests
         using (var screen = new Screen())
         {
             screen.EnterKey("1001");
-            Control inactive = screen.Get<CheckBox>("chkInactive");
+            var inactive = screen.Get<CheckBox>("chkInactive");
             var color = inactive.BackColor;
             screen.Get<CheckBox>("chkTerminated").Checked = true;
             screen.Click("UndoTool");
-            Assert.False(screen.Get<CheckBox>("chkInactive").Checked);
+            Assert.False(inactive.Checked);
             Assert.True(inactive.Enabled);
             Assert.Equal(color, inactive.BackColor);
             Assert.Equal("", screen.Text("dteTerminatedDate"));
@@ -144,7 +144,7 @@ public class ServerTests
         {
             screen.EnterKey("1001");
             screen.Answer(dialog => ((Button)dialog.Controls.Find("cancel", false).Single()).PerformClick());
-            screen.Detail("btnKeyField").Invoke(new Action(((Button)screen.Detail("btnKeyField")).PerformClick));
+            ((Button)screen.Detail("btnKeyField")).PerformClick();
             Assert.Equal("1001", screen.Grid.Rows.Cast<DataGridViewRow>().Single().Cells["EmpID"].Value);
             Assert.Equal("Anna", screen.Text("txtFirstName"));
         }

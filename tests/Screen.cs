@@ -78,8 +78,7 @@ public sealed class Screen : IDisposable
     /// <summary>A key pressed while the form has focus, as the form's key processing sees it.</summary>
     public bool Shortcut(Keys keys)
     {
-        var msg = new Message();
-        return (bool)Invoke(Form, typeof(Form), "ProcessCmdKey", msg, keys);
+        return (bool)Invoke(Form, typeof(Form), "ProcessCmdKey", new Message(), keys);
     }
 
     public void KeyDown(Control control, Keys key)
